@@ -1,0 +1,143 @@
+using System;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.Compatibility;
+using Microsoft.VisualBasic.CompilerServices;
+using System.Windows.Forms;
+
+namespace motsmeles
+{
+	[Microsoft.VisualBasic.CompilerServices.StandardModule]
+	internal sealed class MonModule
+	{
+		public static string[] aryListBox;
+		public static void OpnlistPuz(ref ListBox LaListe, ref OpenFileDialog OpnFlDlg)
+		{
+			try
+			{
+				checked
+				{
+					var fileDialog = OpnFlDlg;
+					fileDialog.CheckFileExists = true;
+					fileDialog.CheckPathExists = true;
+					fileDialog.DefaultExt = "txt";
+					fileDialog.DereferenceLinks = true;
+					fileDialog.Filter = "Fichiers puzz  (*.txt)|*.txt|Tout type de fichiers|*.*";
+					fileDialog.Multiselect = false;
+					fileDialog.RestoreDirectory = false;
+					fileDialog.Title = "Selectionnez une liste";
+					fileDialog.ValidateNames = true;
+					if (fileDialog.ShowDialog() == DialogResult.OK)
+					{
+						try
+						{
+							var fr = motsmeles.My.MyProject.Computer.FileSystem.OpenTextFileReader(fileDialog.FileName);
+							string line = "";
+							LaListe.Items.Clear();
+							while (!fr.EndOfStream)
+							{
+								line = Strings.Trim(fr.ReadLine()).ToUpper();
+								LaListe.Items.Add(line);
+							}
+							fr.Close();
+						}
+						catch (Exception exc1)
+						{
+							ProjectData.SetProjectError(exc1);
+							Exception exc = exc1;
+							throw exc;
+						}
+					}
+				}
+			}
+			catch (Exception exc)
+			{
+				ProjectData.SetProjectError(exc);
+				Interaction.MsgBox(exc.Message, MsgBoxStyle.Exclamation, null);
+				ProjectData.ClearProjectError();
+			}
+		}
+		public static void ListBoxControl(ref string sMode, ListBox listBx, TextBox txtBx)
+		{
+			string maxString;
+			int nElements;
+			int j;
+			bool firstTime;
+			bool bCompleted;
+			int iNr = 0;
+			checked
+			{
+				var lbx = listBx;
+				string mode = Strings.UCase(sMode);
+				if (mode == "SORT")
+				{
+					maxString = "";
+					int nMax = lbx.Items.Count - 1;
+					for (j = 0; j <= nMax; j++)
+						VB6.Support.SetItemData(listBx, j, 0);
+					aryListBox = new string[1];
+					bCompleted = false;
+					while (!bCompleted)
+					{
+						firstTime = true;
+						bCompleted = true;
+						for (j = 0; j <= nMax; j++)
+						{
+							if (firstTime)
+							{
+								if (VB6.Support.GetItemData(listBx, j) != -1)
+								{
+									bCompleted = false;
+									maxString = VB6.Support.GetItemString(listBx, j);
+									iNr = j;
+									firstTime = false;
+								}
+							}
+							else
+							{
+								if (VB6.Support.GetItemData(listBx, j) != -1)
+								{
+									bCompleted = false;
+									if (Strings.Len(Strings.Trim(maxString)) < Strings.Len(Strings.Trim(VB6.Support.GetItemString(listBx, j))))
+									{
+										maxString = VB6.Support.GetItemString(listBx, j);
+										iNr = j;
+									}
+								}
+							}
+						}
+						nElements = Microsoft.VisualBasic.Information.UBound((Array)aryListBox, 1) + 1;
+						aryListBox = (string[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray((Array)aryListBox, new string[nElements + 1]);
+						aryListBox[nElements] = maxString;
+						VB6.Support.SetItemData(listBx, iNr, -1);
+					}
+				}
+				else if (mode == "DELETE")
+				{
+					if (lbx.SelectedItems.Count == 0)
+						return;
+					int nMax = lbx.Items.Count - 1;
+					for (j = 0; j <= nMax; j++)
+					{
+						if (lbx.GetSelected(j))
+						{
+							lbx.Items.RemoveAt(j);
+							return;
+						}
+					}
+				}
+				else if (mode == "SAVE")
+				{
+					lbx.Items.Add(new VB6.ListBoxItem(Strings.UCase(txtBx.Text), 0));
+					txtBx.Text = "";
+					txtBx.Focus();
+				}
+				else if (mode == "CLEAR")
+				{
+					lbx.Items.Clear();
+					txtBx.Text = "";
+					txtBx.Focus();
+				}
+			}
+		}
+	}
+}
