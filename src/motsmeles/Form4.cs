@@ -1176,7 +1176,7 @@ namespace motsmeles
 
 					tmpRTB.SelectionFont = new Font("Courier New", 11.0F, FontStyle.Regular);
 					tmpRTB.AppendText(wligne);
-					tmpRTB.AppendText("\r");
+					tmpRTB.AppendText("\r\n");
 					wligne = "";
 				}
 				tmpRTB.AppendText("\r\n");
@@ -1207,7 +1207,7 @@ namespace motsmeles
 					}
 					tmpRTB.SelectionFont = new Font("Courier New", 9.0F, FontStyle.Regular);
 					tmpRTB.AppendText(wligne);
-					tmpRTB.AppendText("\r");
+					tmpRTB.AppendText("\r\n");
 					wligne = "";
 				}
 				tmpRTB.AppendText("\r\n");
@@ -1277,7 +1277,7 @@ namespace motsmeles
 
 							tmpRTB.SelectionFont = new Font("Courier New", 11.0F, FontStyle.Regular);
 							tmpRTB.AppendText(wFinished);
-							tmpRTB.AppendText("\r");
+							tmpRTB.AppendText("\r\n");
 							wFinished = "";
 						}
 						tmpRTB.AppendText("\r\n");
@@ -1308,7 +1308,7 @@ namespace motsmeles
 							}
 							tmpRTB.SelectionFont = new Font("Courier New", 9.0F, FontStyle.Regular);
 							tmpRTB.AppendText(wFinished);
-							tmpRTB.AppendText("\r");
+							tmpRTB.AppendText("\r\n");
 							wFinished = "";
 						}
 						tmpRTB.AppendText("\r\n");

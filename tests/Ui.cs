@@ -1,0 +1,140 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using motsmeles;
+using motsmeles.My;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+// The program, started by its own entry point on one UI thread that every test's steps run on; the modal windows that
+// a step opens are answered in turn, and one that no answer awaits is closed and fails the test.
+static class Ui
+{
+	private static readonly Control marshal = Start();
+
+	private static Control Start()
+	{
+		Control created = null;
+		var ready = new ManualResetEvent(false);
+		var thread = new Thread(() =>
+		{
+			EventHandler idle = null;
+			idle = (s, e) => { Application.Idle -= idle; created = new Control(); created.CreateControl(); ready.Set(); };
+			Application.Idle += idle;
+			typeof(Form1).Assembly.EntryPoint.Invoke(null, null);
+		});
+		thread.IsBackground = true;
+		thread.SetApartmentState(ApartmentState.STA);
+		thread.Start();
+		ready.WaitOne();
+		return created;
+	}
+
+	public static void Run(Action step, params Action<Form>[] answers)
+	{
+		Exception error = null;
+		marshal.Invoke((MethodInvoker)delegate
+		{
+			var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+			int next = 0;
+			var timer = new System.Windows.Forms.Timer { Interval = 50 };
+			timer.Tick += (s, e) =>
+			{
+				Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
+				if (dialog == null)
+					return;
+				seen.Add(dialog);
+				if (next < answers.Length)
+					answers[next++](dialog);
+				else
+				{
+					error = error ?? new Exception("fenêtre inattendue : " + dialog.Text + " " + Message(dialog));
+					dialog.Close();
+				}
+			};
+			timer.Start();
+			try
+			{
+				step();
+			}
+			catch (Exception x)
+			{
+				error = error ?? x;
+			}
+			timer.Dispose();
+			if (error == null && next < answers.Length)
+				error = new Exception((answers.Length - next) + " fenêtre(s) attendue(s) non ouverte(s)");
+		});
+		if (error != null)
+			ExceptionDispatchInfo.Capture(error).Throw();
+	}
+
+	// Back to the welcome screen, the steps made anew.
+	public static void Restart()
+	{
+		Run(() =>
+		{
+			foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+				if (form != MyProject.Forms.Form1)
+					form.Dispose();
+			MyProject.Forms.Form1.RadioButton_NewPuzzle.Checked = true;
+			MyProject.Forms.Form1.Show();
+		});
+	}
+
+	public static void Click(Control control)
+	{
+		typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+	}
+
+	public static void Click(LinkLabel link)
+	{
+		typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+	}
+
+	public static void Type(TextBox box, string keys)
+	{
+		foreach (char key in keys)
+		{
+			var press = new KeyPressEventArgs(key);
+			typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { press });
+			if (!press.Handled && !char.IsControl(key))
+				box.SelectedText = key.ToString();
+		}
+	}
+
+	// Answers: OK, or the file name typed into a file dialog before OK.
+	public static void Ok(Form dialog)
+	{
+		dialog.AcceptButton.PerformClick();
+	}
+
+	public static Action<Form> File(string path)
+	{
+		return dialog =>
+		{
+			dialog.Controls.OfType<ComboBox>().First(box => box.GetType() == typeof(ComboBox) && box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+			Ok(dialog);
+		};
+	}
+
+	public static Action<Form> Message(List<string> shown)
+	{
+		return dialog =>
+		{
+			shown.Add(Message(dialog));
+			Ok(dialog);
+		};
+	}
+
+	private static string Message(Form dialog)
+	{
+		FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+		return text == null ? "" : (string)text.GetValue(dialog);
+	}
+}
