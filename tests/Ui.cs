@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -11,10 +12,11 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-// The program, started by its own entry point on one UI thread that every test's steps run on; the modal windows that
-// a step opens are answered in turn, and one that no answer awaits is closed and fails the test.
+// The program, started by its own entry point on one UI thread that every test's steps run on. The modal windows that a
+// step opens are handed in turn to the answers; one that no answer awaits is closed and fails the test.
 static class Ui
 {
+	private const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
 	private static readonly Control marshal = Start();
 
 	private static Control Start()
@@ -35,12 +37,28 @@ static class Ui
 		return created;
 	}
 
+	// The program in a process of its own, for the steps that end it: "Form3 lblQuitter" clicks that label of that
+	// screen, "Form3 Close" closes the screen. The exit code is 0 once the program ended, 1 if it went on.
+	public static int Main(string[] args)
+	{
+		Run(() =>
+		{
+			var screen = (Form)typeof(MyProject.MyForms).GetProperty(args[0]).GetValue(MyProject.Forms);
+			screen.Show();
+			if (args[1] == "Close")
+				screen.Close();
+			else
+				Click((Control)screen.GetType().GetProperty(args[1], Hidden).GetValue(screen));
+		});
+		return 1;
+	}
+
 	public static void Run(Action step, params Action<Form>[] answers)
 	{
 		Exception error = null;
 		marshal.Invoke((MethodInvoker)delegate
 		{
-			var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+			var seen = new HashSet<Form>();
 			int next = 0;
 			var timer = new System.Windows.Forms.Timer { Interval = 50 };
 			timer.Tick += (s, e) =>
@@ -49,11 +67,16 @@ static class Ui
 				if (dialog == null)
 					return;
 				seen.Add(dialog);
-				if (next < answers.Length)
-					answers[next++](dialog);
-				else
+				dialog.VisibleChanged += (_, __) => seen.Remove(dialog);
+				try
 				{
-					error = error ?? new Exception("fenêtre inattendue : " + dialog.Text + " " + Message(dialog));
+					if (next == answers.Length)
+						throw new Exception("fenêtre inattendue : " + dialog.Text + " " + Message(dialog));
+					answers[next++](dialog);
+				}
+				catch (Exception x)
+				{
+					error = error ?? x;
 					dialog.Close();
 				}
 			};
@@ -87,33 +110,40 @@ static class Ui
 		});
 	}
 
+	// A new empty folder for the files that a test writes.
+	public static string Folder()
+	{
+		return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "motsmeles-" + Guid.NewGuid())).FullName;
+	}
+
 	public static void Click(Control control)
 	{
-		typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+		typeof(Control).GetMethod("OnClick", Hidden).Invoke(control, new object[] { EventArgs.Empty });
 	}
 
 	public static void Click(LinkLabel link)
 	{
-		typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+		typeof(LinkLabel).GetMethod("OnLinkClicked", Hidden).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
 	}
 
+	// Keys typed into a text box: what its KeyPress handler lets through is inserted.
 	public static void Type(TextBox box, string keys)
 	{
 		foreach (char key in keys)
 		{
 			var press = new KeyPressEventArgs(key);
-			typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { press });
+			typeof(Control).GetMethod("OnKeyPress", Hidden).Invoke(box, new object[] { press });
 			if (!press.Handled && !char.IsControl(key))
 				box.SelectedText = key.ToString();
 		}
 	}
 
-	// Answers: OK, or the file name typed into a file dialog before OK.
 	public static void Ok(Form dialog)
 	{
 		dialog.AcceptButton.PerformClick();
 	}
 
+	// A file dialog answered with this path.
 	public static Action<Form> File(string path)
 	{
 		return dialog =>
@@ -123,6 +153,7 @@ static class Ui
 		};
 	}
 
+	// A message box, its text kept.
 	public static Action<Form> Message(List<string> shown)
 	{
 		return dialog =>
@@ -134,7 +165,7 @@ static class Ui
 
 	private static string Message(Form dialog)
 	{
-		FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+		FieldInfo text = dialog.GetType().GetField("msgbox_text", Hidden);
 		return text == null ? "" : (string)text.GetValue(dialog);
 	}
 }
