@@ -951,10 +951,12 @@ namespace motsmeles
 		public void Aperçu()
 		{
 			PrintPreviewDialog printPreviewDialog = new PrintPreviewDialog();
+			PrintController printController = this.pdoc.PrintController;
 			try
 			{
 				printPreviewDialog.Document = this.pdoc;
 				printPreviewDialog.ShowDialog();
+				this.pdoc.PrintController = printController;
 				
 			}
 			catch (Exception)

@@ -61,8 +61,10 @@ public class Print
 	public void PreviewShowsThePuzzleOnSeveralPages()
 	{
 		var more = new List<bool>();
+		PrintController printing = null;
 		Ui.Run(() =>
 		{
+			printing = step4.pdoc.PrintController;
 			step4.pdoc.PrintPage += (s, e) => more.Add(e.HasMorePages);
 			Ui.Click(step4.LinkLabelApercu);
 		}, dialog =>
@@ -74,6 +76,7 @@ public class Print
 		});
 		Assert.True(more.Count >= 2);
 		Assert.Equal(new[] { false }, more.Skip(more.Count - 1));
+		Assert.Same(printing, step4.pdoc.PrintController);
 	}
 
 	[Fact]
