@@ -48,7 +48,7 @@ static class Ui
 			if (args[1] == "Close")
 				screen.Close();
 			else
-				Click((Control)screen.GetType().GetProperty(args[1], Hidden).GetValue(screen));
+				Click(Part(screen, args[1]));
 		});
 		return 1;
 	}
@@ -114,6 +114,12 @@ static class Ui
 	public static string Folder()
 	{
 		return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "motsmeles-" + Guid.NewGuid())).FullName;
+	}
+
+	// A control of a screen, by the name of its property.
+	public static Control Part(Form screen, string name)
+	{
+		return (Control)screen.GetType().GetProperty(name, Hidden).GetValue(screen);
 	}
 
 	public static void Click(Control control)

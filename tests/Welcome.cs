@@ -22,11 +22,6 @@ public class Welcome
 		return new Form[] { MyProject.Forms.Form1, MyProject.Forms.Form2, MyProject.Forms.Form3, MyProject.Forms.Form4, MyProject.Forms.Form5 };
 	}
 
-	private static Label Bar(Form screen, string name)
-	{
-		return (Label)screen.GetType().GetProperty(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(screen);
-	}
-
 	[Fact]
 	public void StartsOnTheWelcomeScreen()
 	{
@@ -74,6 +69,7 @@ public class Welcome
 	[Fact]
 	public void StepsGoBackAndForth()
 	{
+		string saved = Path.Combine(Ui.Folder(), "aller-retour.rtf");
 		Ui.Run(() =>
 		{
 			Form1 welcome = MyProject.Forms.Form1;
@@ -85,31 +81,35 @@ public class Welcome
 			Ui.Click(welcome.lblNext);
 			Ui.Click(MyProject.Forms.Form2.lblNext);
 			Form3 step2 = MyProject.Forms.Form3;
-			Assert.True(step2.Visible);
 			Ui.Click(step2.lblPrecedent);
 			Assert.True(MyProject.Forms.Form2.Visible);
 			Assert.True(step2.IsDisposed);
 			Ui.Click(MyProject.Forms.Form2.lblNext);
+			MyProject.Forms.Form3.txtMotInput.Text = "lion";
+			Ui.Click(MyProject.Forms.Form3.cmdAjouter);
 			Ui.Click(MyProject.Forms.Form3.lblNext);
 			Form4 step3 = MyProject.Forms.Form4;
-			Assert.True(step3.Visible);
-			Assert.False(step3.lblNext.Enabled);
 			Ui.Click(step3.lblPrecedent);
 			Assert.True(MyProject.Forms.Form3.Visible);
 			Assert.True(step3.IsDisposed);
 			Ui.Click(MyProject.Forms.Form3.lblNext);
-			Ui.Click(MyProject.Forms.Form4.lblNext);
+			step3 = MyProject.Forms.Form4;
+			Ui.Click(step3.cmdStart);
+			Ui.Click(step3.cmdFinish);
+			Ui.Click(step3.cmdExport);
+			Ui.Click(step3.lblNext);
 			Form5 step4 = MyProject.Forms.Form5;
 			Assert.True(step4.Visible);
 			Ui.Click(step4.lblPrecedent);
-			Assert.True(MyProject.Forms.Form4.Visible);
+			Assert.True(step3.Visible);
 			Assert.True(step4.IsDisposed);
-			Ui.Click(MyProject.Forms.Form4.lblNext);
-			Ui.Click(Bar(MyProject.Forms.Form5, "lblBack"));
+			Ui.Click(step3.lblNext);
+			Ui.Click(Ui.Part(MyProject.Forms.Form5, "lblBack"));
 			Assert.True(welcome.Visible);
 			Assert.Equal(new Form[] { welcome }, Application.OpenForms.Cast<Form>().Where(form => form.Visible));
-			Assert.True(step1.IsDisposed && MyProject.Forms.Form2 != step1);
-		});
+			Assert.True(step3.IsDisposed);
+			Assert.Empty(MyProject.Forms.Form3.lstMots.Items);
+		}, Ui.File(saved), Ui.Ok);
 	}
 
 	[Theory]
@@ -145,7 +145,7 @@ public class Welcome
 		Ui.Run(() =>
 		{
 			foreach (Form screen in Screens())
-				Ui.Click(Bar(screen, "lblAbout"));
+				Ui.Click(Ui.Part(screen, "lblAbout"));
 		}, read, read, read, read, read);
 		AboutBox1 about = shown[0];
 		Assert.Equal("Générateur de mots-mêlés", about.LabelProductName.Text);
@@ -160,7 +160,7 @@ public class Welcome
 		Ui.Run(() =>
 		{
 			foreach (Form screen in Screens())
-				Ui.Click(Bar(screen, "lblOption"));
+				Ui.Click(Ui.Part(screen, "lblOption"));
 		}, Ui.Message(shown), Ui.Message(shown), Ui.Message(shown), Ui.Message(shown), Ui.Message(shown));
 		Assert.Equal(Enumerable.Repeat("Bientôt !", 5), shown);
 	}
@@ -177,7 +177,7 @@ public class Welcome
 		Ui.Run(() =>
 		{
 			foreach (Form screen in Screens())
-				Ui.Click(Bar(screen, "lblAide"));
+				Ui.Click(Ui.Part(screen, "lblAide"));
 		});
 		for (int wait = 0; wait < 100 && (!File.Exists(asked) || File.ReadAllLines(asked).Length < 5); wait++)
 			System.Threading.Thread.Sleep(100);
