@@ -12,7 +12,8 @@ namespace printlibrary
 
 		// Lays the text from charFrom out on e.Graphics within e.MarginBounds, line after line with each line's own font and
 		// alignment, draws it unless measureOnly, and returns the index of the first character that did not fit.
-		// It works in points, the fonts' unit: the margins come in hundredths of an inch.
+		// It works in points, the fonts' unit, which Mono's printer graphics take for every unit; the margins come in
+		// hundredths of an inch. Nothing is clipped: Mono's printer graphics lose clipped text, and each line is measured.
 		public int FrmtRange(bool measureOnly, PrintPageEventArgs e, int charFrom, int charTo)
 		{
 			if (selectionStart < 0)
