@@ -45,6 +45,12 @@ public class Puzzle
 		return rows.Where(row => row.Length > 0).Select(row => row.Replace(" ", "")).ToArray();
 	}
 
+	// The grid rows of a saved puzzle, the puzzle's then the solution's: the lines of this many cells.
+	private static string[] Grid(string[] lines, int columns)
+	{
+		return Grid(lines.Where(line => System.Text.RegularExpressions.Regex.IsMatch(line, @"^(\S ){" + columns + "}$")));
+	}
+
 	// The directions (row step, column step) in which the word reads in the grid.
 	private static List<(int, int)> Directions(string[] grid, string word)
 	{
@@ -163,7 +169,7 @@ public class Puzzle
 		Assert.Equal("Terminé.\rLe nom du fichier est : \r" + saved, Assert.Single(shown));
 		string[] lines = Read(saved);
 		Assert.Equal(new[] { "Mots-Mêlés", "", "anonyme" }, lines.Take(3));
-		string[] rows = Grid(lines.Where(line => System.Text.RegularExpressions.Regex.IsMatch(line, @"^(\S ){9}$")));
+		string[] rows = Grid(lines, 9);
 		Assert.Equal(16, rows.Length);
 		Assert.DoesNotContain(rows.Take(8), row => row.Contains("."));
 		Assert.Contains("Mots à trouver : ", lines);
@@ -213,7 +219,7 @@ public class Puzzle
 		Assert.Equal(new[] { "lot1.rtf", "lot2.rtf", "lot3.rtf" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(name => name));
 		Assert.Equal("Terminé.\rLe dernier fichier est : \r" + Path.Combine(folder, "lot3.rtf"), Assert.Single(shown));
 		foreach (string file in Directory.GetFiles(folder))
-			Assert.Equal(14, Grid(Read(file).Where(line => System.Text.RegularExpressions.Regex.IsMatch(line, @"^(\S ){7}$"))).Length);
+			Assert.Equal(14, Grid(Read(file), 7).Length);
 		Ui.Run(() =>
 		{
 			Assert.Equal(Read(Path.Combine(folder, "lot3.rtf")), MyProject.Forms.Form5.rtb.Lines);

@@ -25,14 +25,14 @@ namespace printlibrary
 			e.Graphics.PageUnit = GraphicsUnit.Point;
 			RectangleF bounds = new RectangleF(e.MarginBounds.X * 0.72f, e.MarginBounds.Y * 0.72f, e.MarginBounds.Width * 0.72f, e.MarginBounds.Height * 0.72f);
 			float top = bounds.Top;
-			while (charFrom < charTo)
+			using (StringFormat format = new StringFormat(StringFormatFlags.NoClip))
 			{
-				int end = text.IndexOf('\n', charFrom, charTo - charFrom);
-				end = end < 0 ? charTo : end + 1;
-				Select(charFrom, 1);
-				Font font = SelectionFont ?? Font;
-				using (StringFormat format = new StringFormat(StringFormatFlags.NoClip))
+				while (charFrom < charTo)
 				{
+					int end = text.IndexOf('\n', charFrom, charTo - charFrom);
+					end = end < 0 ? charTo : end + 1;
+					Select(charFrom, 1);
+					Font font = SelectionFont ?? Font;
 					format.Alignment = SelectionAlignment == HorizontalAlignment.Center ? StringAlignment.Center : SelectionAlignment == HorizontalAlignment.Right ? StringAlignment.Far : StringAlignment.Near;
 					string line = text.Substring(charFrom, end - charFrom).TrimEnd('\r', '\n');
 					float height = e.Graphics.MeasureString(line.Length == 0 ? " " : line, font, (int)bounds.Width, format).Height;
@@ -41,8 +41,8 @@ namespace printlibrary
 					if (!measureOnly)
 						e.Graphics.DrawString(line, font, Brushes.Black, new RectangleF(bounds.Left, top, bounds.Width, height), format);
 					top += height;
+					charFrom = end;
 				}
-				charFrom = end;
 			}
 			return charFrom;
 		}
