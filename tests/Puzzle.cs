@@ -82,7 +82,7 @@ public class Puzzle
 			Assert.Equal("4", step3.txtWordCount.Text);
 			step3.txtWordCount.Text = "3";
 			Ui.Click(step3.cmdStart);
-			Assert.Equal(new[] { "ÉLÉPHANT", "GIRAFE", "CHAT", "LION" }, MonModule.aryListBox.Skip(1).Take(4));
+			Assert.Equal(new[] { "ÉLÉPHANT", "GIRAFE", "CHAT", "LION" }, MonModule.aryListBox.Skip(1));
 			string[] grid = Grid(step3.txtWord.Lines);
 			Assert.Equal(10, grid.Length);
 			Assert.All(grid, row => Assert.Equal(12, row.Length));
@@ -184,6 +184,24 @@ public class Puzzle
 			Ui.Click(step3.lblNext);
 			Assert.True(MyProject.Forms.Form5.Visible);
 		});
+	}
+
+	[Fact]
+	public void ExportListsOnlyTheWordsPlacedOnACrowdedGrid()
+	{
+		string saved = Path.Combine(Ui.Folder(), "serre.rtf");
+		Form4 step3 = Step3("", "", 4, 4, "abc", "def", "ghi", "jkl", "mno", "pqr");
+		Ui.Run(() =>
+		{
+			Ui.Click(step3.cmdStart);
+			Ui.Click(step3.cmdFinish);
+			Ui.Click(step3.cmdExport);
+		}, Ui.File(saved), Ui.Ok);
+		string[] lines = Read(saved);
+		string[] solution = Grid(lines, 4).Skip(4).ToArray();
+		string[] listed = System.Text.RegularExpressions.Regex.Matches(string.Join("\n", lines), @"\d+\)([A-Z]+)").Cast<System.Text.RegularExpressions.Match>().Select(match => match.Groups[1].Value).ToArray();
+		Assert.InRange(listed.Length, 1, 5);
+		Assert.All(listed, word => Assert.NotEmpty(Directions(solution, word)));
 	}
 
 	[Fact]

@@ -1187,9 +1187,9 @@ namespace motsmeles
 				tmpRTB.AppendText("Mots à trouver : ");
 				tmpRTB.AppendText("\r\n");
 
-				for (i = 1; i <= Conversions.ToInteger(Math.Round(Conversion.Val(txtWordCount.Text)));) {
+				for (i = 1; i <= Conversions.ToInteger(Math.Round(Conversion.Val(txtWordCount.Text))) & i <= Information.UBound(MonModule.aryListBox, 1);) {
 					for (iCol = 1; iCol <= 4; iCol++) {
-						if (i <= Conversion.Val(txtWordCount.Text)) {
+						if (i <= Conversion.Val(txtWordCount.Text) & i <= Information.UBound(MonModule.aryListBox, 1)) {
 							tmpRTB.SelectionFont = new Font("Courier New", 11.0F, FontStyle.Regular);
 							tmpRTB.AppendText(i + ")" + MonModule.aryListBox[i]);
 							tmpRTB.AppendText("\t");
@@ -1288,9 +1288,9 @@ namespace motsmeles
 						tmpRTB.AppendText("Mots à trouver : ");
 						tmpRTB.AppendText("\r\n");
 
-						for (i = 1; i <= Conversions.ToInteger(Math.Round(Conversion.Val(txtWordCount.Text)));) {
+						for (i = 1; i <= Conversions.ToInteger(Math.Round(Conversion.Val(txtWordCount.Text))) & i <= Information.UBound(MonModule.aryListBox, 1);) {
 							for (iCol = 1; iCol <= 4; iCol++) {
-								if (i <= Conversion.Val(txtWordCount.Text)) {
+								if (i <= Conversion.Val(txtWordCount.Text) & i <= Information.UBound(MonModule.aryListBox, 1)) {
 									tmpRTB.SelectionFont = new Font("Courier New", 11.0F, FontStyle.Regular);
 									tmpRTB.AppendText(i + ")" + MonModule.aryListBox[i]);
 									tmpRTB.AppendText("\t");
@@ -1358,7 +1358,7 @@ namespace motsmeles
 			functionReturnValue = false;
 			switch (iDirection) {
 				case 1:
-					if (Strings.Len(sWord) <= Conversion.Val(txtGridCol.Text) - iCol) {
+					if (Strings.Len(sWord) <= Conversion.Val(txtGridCol.Text) - iCol + 1) {
 						J = Conversions.ToShort(iCol + Strings.Len(sWord) - 1);
 						I = 1;
 						functionReturnValue = true;
@@ -1389,7 +1389,7 @@ namespace motsmeles
 					}
 					break;
 				case 2:
-					if (Strings.Len(sWord) <= Conversion.Val(txtGridRows.Text) - iRow) {
+					if (Strings.Len(sWord) <= Conversion.Val(txtGridRows.Text) - iRow + 1) {
 						functionReturnValue = true;
 						J = Conversions.ToShort(iRow + Strings.Len(sWord) - 1);
 						I = 1;
@@ -1502,7 +1502,7 @@ namespace motsmeles
 			int iMaxTries = 1000;
 
 			Form4 argForm = this;
-			idxMotsMax = Information.UBound(MonModule.aryListBox, 1) - 1;
+			idxMotsMax = Information.UBound(MonModule.aryListBox, 1);
 			iRow = 0;
 			iCol = 0;
 			iDirection = 0;
@@ -1515,6 +1515,12 @@ namespace motsmeles
 					if (FitWord(ref MonModule.aryListBox[idxMots], ref iRow, ref iCol, ref iDirection)) {
 						break;
 					}
+				}
+				if (I > iMaxTries) {
+					Array.Copy(MonModule.aryListBox, idxMots + 1, MonModule.aryListBox, idxMots, idxMotsMax - idxMots);
+					Array.Resize(ref MonModule.aryListBox, idxMotsMax);
+					idxMotsMax = idxMotsMax - 1;
+					idxMots = idxMots - 1;
 				}
 			}
 		}
