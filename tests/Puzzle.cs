@@ -165,7 +165,10 @@ public class Puzzle
 			Ui.Click(step3.cmdStart);
 			Ui.Click(step3.cmdFinish);
 			Ui.Click(step3.cmdExport);
-		}, Ui.File(saved), Ui.Message(shown));
+			Assert.True(step3.cmdExport.Enabled);
+			Assert.False(step3.lblNext.Enabled);
+		}, dialog => dialog.Close());
+		Ui.Run(() => Ui.Click(step3.cmdExport), Ui.File(saved), Ui.Message(shown));
 		Assert.Equal("Terminé.\rLe nom du fichier est : \r" + saved, Assert.Single(shown));
 		string[] lines = Read(saved);
 		Assert.Equal(new[] { "Mots-Mêlés", "", "anonyme" }, lines.Take(3));
@@ -218,7 +221,7 @@ public class Puzzle
 			Ui.Click(step3.cmdAuto);
 		}, Ui.File(Path.Combine(folder, "felins.rtf")), Ui.Ok, Ui.File(Path.Combine(folder, "felins-lot.rtf")), Ui.Ok);
 		Assert.Equal(new[] { "Les félins", "", "Mots-Mêlés de Paul" }, Read(Path.Combine(folder, "felins.rtf")).Take(3));
-		Assert.Equal(new[] { "Les félins (2)", "", "Mots-Mêlés de Paul" }, Read(Path.Combine(folder, "felins-lot1.rtf")).Take(3));
+		Assert.Equal(new[] { "Les félins (1)", "", "Mots-Mêlés de Paul" }, Read(Path.Combine(folder, "felins-lot1.rtf")).Take(3));
 	}
 
 	[Fact]
@@ -233,7 +236,11 @@ public class Puzzle
 			step3.txtNumOfPuzzles.Text = "3";
 			Assert.True(step3.cmdAuto.Enabled);
 			Ui.Click(step3.cmdAuto);
-		}, Ui.File(Path.Combine(folder, "lot.rtf")), Ui.Message(shown));
+			Assert.False(step3.pBar1.Visible);
+			Assert.False(step3.lblNumOfPuzzles.Visible);
+			Assert.Empty(Directory.GetFiles(folder));
+		}, dialog => dialog.Close());
+		Ui.Run(() => Ui.Click(step3.cmdAuto), Ui.File(Path.Combine(folder, "lot.rtf")), Ui.Message(shown));
 		Assert.Equal(new[] { "lot1.rtf", "lot2.rtf", "lot3.rtf" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(name => name));
 		Assert.Equal("Terminé.\rLe dernier fichier est : \r" + Path.Combine(folder, "lot3.rtf"), Assert.Single(shown));
 		foreach (string file in Directory.GetFiles(folder))

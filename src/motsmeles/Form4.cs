@@ -1217,9 +1217,9 @@ namespace motsmeles
 				tmpRTB.SaveFile(sFilePath);
 			} catch (Exception ex) {
 				Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-				Exception err = ex;
-				Interaction.MsgBox(err.Message, MsgBoxStyle.Exclamation, Text);
-				Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
+				throw;
+			} finally {
+				tmpRTB.Dispose();
 			}
 		}
 
@@ -1315,16 +1315,18 @@ namespace motsmeles
 						tmpRTB.AppendText("Mots-mêlés © ZENLEMEX PRODUCTION http://www.garralio.info ");
 						tmpRTB.AppendText("\r\n");
 						tmpRTB.SaveFile(SaveFileDialog1.FileName);
+						Interaction.MsgBox("Terminé.\r" + "Le nom du fichier est : \r" + SaveFileDialog1.FileName, MsgBoxStyle.Information, "Le Mots-Mêlés est fait.");
+						My.MyProject.Forms.Form5.rtb.LoadFile(SaveFileDialog1.FileName);
+						cmdExport.Enabled = false;
+						lblNext.Enabled = true;
 					} catch (Exception ex) {
 						Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
 						Exception err = ex;
 						Interaction.MsgBox(err.Message, MsgBoxStyle.Exclamation, Text);
 						Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 					}
-					Interaction.MsgBox("Terminé.\r" + "Le nom du fichier est : \r" + SaveFileDialog1.FileName, MsgBoxStyle.Information, "Le Mots-Mêlés est fait.");
 				}
 
-				My.MyProject.Forms.Form5.rtb.LoadFile(SaveFileDialog1.FileName);
 				sdSauvegarderSous = null;
 			} catch (Exception ex) {
 				Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
@@ -1332,6 +1334,7 @@ namespace motsmeles
 				Interaction.MsgBox(err.Message, MsgBoxStyle.Exclamation, Text);
 				Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 			}
+			tmpRTB.Dispose();
 		}
 
 
@@ -1601,11 +1604,9 @@ namespace motsmeles
 
 		private void cmdExport_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			cmdExport.Enabled = false;
 			Cursor.Current = Cursors.WaitCursor;
 			ExportPuzzle();
 			Cursor.Current = Cursors.Default;
-			lblNext.Enabled = true;
 		}
 
 		private void cmdFinish_Click(System.Object eventSender, System.EventArgs eventArgs)
@@ -1688,21 +1689,18 @@ namespace motsmeles
 						FitWordOnGrid();
 						ShowWordOnWordText();
 						ShowFinishedWord();
-						AutoExportPuzzle(ref fName, ref iNombre);
+						AutoExportPuzzle(ref fName, ref I);
 						pBar1.PerformStep();
 						Application.DoEvents();
 					}
 
-					lblNumOfPuzzles.Visible = false;
-					pBar1.Visible = false;
 					lblNext.Enabled = true;
-					Cursor.Current = Cursors.Default;
 					TMP = "CLEAR";
 					MonModule.ListBoxControl(ref TMP, My.MyProject.Forms.Form3.lstMots, My.MyProject.Forms.Form3.txtMotInput);
+					fName = System.IO.Path.Combine(sDossier, System.IO.Path.GetFileNameWithoutExtension(sdSauvegarderSous.FileName) + Conversions.ToString(I - 1) + ".rtf");
+					Interaction.MsgBox("Terminé.\r" + "Le dernier fichier est : \r" + fName, MsgBoxStyle.Information, "Les Mots-Mêlés sont terminés.");
+					My.MyProject.Forms.Form5.rtb.LoadFile(fName);
 				}
-				fName = System.IO.Path.Combine(sDossier, System.IO.Path.GetFileNameWithoutExtension(sdSauvegarderSous.FileName) + Conversions.ToString(I - 1) + ".rtf");
-				Interaction.MsgBox("Terminé.\r" + "Le dernier fichier est : \r" + fName, MsgBoxStyle.Information, "Les Mots-Mêlés sont terminés.");
-				My.MyProject.Forms.Form5.rtb.LoadFile(fName);
 				sdSauvegarderSous = null;
 			} catch (Exception ex) {
 				Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
@@ -1710,6 +1708,9 @@ namespace motsmeles
 				Interaction.MsgBox(err.Message, MsgBoxStyle.Exclamation, Text);
 				Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 			}
+			lblNumOfPuzzles.Visible = false;
+			pBar1.Visible = false;
+			Cursor.Current = Cursors.Default;
 		}
 
 		private void txtNumOfPuzzles_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
