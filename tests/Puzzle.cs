@@ -235,6 +235,9 @@ public class Puzzle
 			Assert.False(step3.cmdAuto.Enabled);
 			step3.txtNumOfPuzzles.Text = "3";
 			Assert.True(step3.cmdAuto.Enabled);
+			step3.txtNumOfPuzzles.Text = "0";
+			Assert.False(step3.cmdAuto.Enabled);
+			step3.txtNumOfPuzzles.Text = "3";
 			Ui.Click(step3.cmdAuto);
 			Assert.False(step3.pBar1.Visible);
 			Assert.False(step3.lblNumOfPuzzles.Visible);
@@ -272,6 +275,9 @@ public class Puzzle
 			Assert.Equal("3", step3.txtWordCount.Text);
 			Ui.Type(step3.txtGridRows, "\r");
 			Assert.Equal("12", step3.txtGridRows.Text);
+			step3.txtGridRows.Text = "";
+			Ui.Click(step3.cmdStart);
+			Assert.Equal("", step3.txtWord.Text);
 		});
 	}
 }

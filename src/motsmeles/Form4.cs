@@ -1116,7 +1116,7 @@ namespace motsmeles
 			short iRow;
 			short iNumRows;
 			short iNumCols;
-			if (My.MyProject.Forms.Form3.lstMots.Items.Count == 0) {
+			if (My.MyProject.Forms.Form3.lstMots.Items.Count == 0 | Conversion.Val(txtGridRows.Text) < 1 | Conversion.Val(txtGridCol.Text) < 1) {
 				return;
 			}
 			iNumRows = Conversions.ToShort(Conversion.Val(txtGridRows.Text));
@@ -1533,8 +1533,8 @@ namespace motsmeles
 			Form4 argForm = this;
 			VBMath.Randomize();
 
-			iRow = Conversions.ToShort(Conversion.Int(Conversions.ToDouble(argForm.txtGridRows.Text) * VBMath.Rnd() + 1));
-			iCol = Conversions.ToShort(Conversion.Int(Conversions.ToDouble(argForm.txtGridCol.Text) * VBMath.Rnd() + 1));
+			iRow = Conversions.ToShort(Conversion.Int(Conversion.Val(argForm.txtGridRows.Text) * VBMath.Rnd() + 1));
+			iCol = Conversions.ToShort(Conversion.Int(Conversion.Val(argForm.txtGridCol.Text) * VBMath.Rnd() + 1));
 			if (optVeryEasy.Checked) {
 				iDirection = Conversions.ToShort(Math.Round(Conversion.Int(2 * VBMath.Rnd() + 1)));
 			}
@@ -1638,7 +1638,7 @@ namespace motsmeles
 			if (!Versioned.IsNumeric(argForm.txtNumOfPuzzles.Text)) {
 				return;
 			}
-			if (My.MyProject.Forms.Form3.lstMots.Items.Count == 0) {
+			if (My.MyProject.Forms.Form3.lstMots.Items.Count == 0 | Conversion.Val(argForm.txtGridRows.Text) < 1 | Conversion.Val(argForm.txtGridCol.Text) < 1) {
 				return;
 			}
 
@@ -1743,9 +1743,7 @@ namespace motsmeles
 
 		private void txtNumOfPuzzles_TextChanged(object sender, System.EventArgs e)
 		{
-			if (Conversion.Val(txtNumOfPuzzles.Text) > 1) {
-				cmdAuto.Enabled = true;
-			}
+			cmdAuto.Enabled = Conversion.Val(txtNumOfPuzzles.Text) > 1;
 		}
 
 		private void txtWordCount_TextChanged(System.Object eventSender, System.EventArgs eventArgs)
