@@ -892,7 +892,7 @@ namespace motsmeles
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show("Une erreur est survenue au cours de l'impression", ex.ToString());
+				MessageBox.Show("Une erreur est survenue au cours de l'impression : " + ex.Message, this.Text);
 			}
 		}
 		public void Imprimer(object sender, PrintPageEventArgs e)
@@ -963,6 +963,7 @@ namespace motsmeles
 			{
 				MessageBox.Show("Une erreur est survenue lors de l'ouverture du document à prévisualiser. " + "Assurez-vous que vous avez accès à une imprimante connectée et accessible .", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
+			printPreviewDialog.Dispose();
 		}
 
 		public void MiseEnPage()
