@@ -841,17 +841,16 @@ namespace motsmeles
 		{
 			try
 			{
-				var with_1=this.OpenFileDialog1;
-				with_1.CheckFileExists = true;
-				with_1.CheckPathExists = true;
-				with_1.DefaultExt = "rtf";
-				with_1.DereferenceLinks = true;
-				with_1.Filter = "Mots-mêlés (*.rtf)|*.rtf";
-				with_1.Multiselect = false;
-				with_1.RestoreDirectory = false;
-				with_1.Title = "Selectionnez un mots-mêlés";
-				with_1.ValidateNames = true;
-				with_1.FilterIndex = 1;
+				this.OpenFileDialog1.CheckFileExists = true;
+				this.OpenFileDialog1.CheckPathExists = true;
+				this.OpenFileDialog1.DefaultExt = "rtf";
+				this.OpenFileDialog1.DereferenceLinks = true;
+				this.OpenFileDialog1.Filter = "Mots-mêlés (*.rtf)|*.rtf";
+				this.OpenFileDialog1.Multiselect = false;
+				this.OpenFileDialog1.RestoreDirectory = false;
+				this.OpenFileDialog1.Title = "Selectionnez un mots-mêlés";
+				this.OpenFileDialog1.ValidateNames = true;
+				this.OpenFileDialog1.FilterIndex = 1;
 				if (this.OpenFileDialog1.ShowDialog() == DialogResult.OK)
 				{
 					rtb.Text = "";
@@ -969,11 +968,8 @@ namespace motsmeles
 		public void MiseEnPage()
 		{
 			PageSetupDialog pageSetupDialog = new PageSetupDialog();
-			{
-				var withBlock = pageSetupDialog;
-				withBlock.Document = this.pdoc;
-				withBlock.PageSettings = this.pdoc.DefaultPageSettings;
-			}
+			pageSetupDialog.Document = this.pdoc;
+			pageSetupDialog.PageSettings = this.pdoc.DefaultPageSettings;
 			if (pageSetupDialog.ShowDialog() == DialogResult.OK)
 			{
 				this.pdoc.DefaultPageSettings = pageSetupDialog.PageSettings;

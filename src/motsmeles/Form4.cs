@@ -1234,18 +1234,17 @@ namespace motsmeles
 			System.Windows.Forms.RichTextBox tmpRTB = new System.Windows.Forms.RichTextBox();
 
 			try {
-				System.Windows.Forms.SaveFileDialog sdSauvegarderSous = SaveFileDialog1;
-				sdSauvegarderSous.AddExtension = true;
-				sdSauvegarderSous.CheckPathExists = true;
-				sdSauvegarderSous.CreatePrompt = false;
-				sdSauvegarderSous.OverwritePrompt = true;
-				sdSauvegarderSous.ValidateNames = true;
-				sdSauvegarderSous.DefaultExt = "rtf";
-				sdSauvegarderSous.FileName = "motmele";
-				sdSauvegarderSous.Filter = "Mots-mêlés (*.rtf)|*.rtf";
-				sdSauvegarderSous.FilterIndex = 1;
+				SaveFileDialog1.AddExtension = true;
+				SaveFileDialog1.CheckPathExists = true;
+				SaveFileDialog1.CreatePrompt = false;
+				SaveFileDialog1.OverwritePrompt = true;
+				SaveFileDialog1.ValidateNames = true;
+				SaveFileDialog1.DefaultExt = "rtf";
+				SaveFileDialog1.FileName = "motmele";
+				SaveFileDialog1.Filter = "Mots-mêlés (*.rtf)|*.rtf";
+				SaveFileDialog1.FilterIndex = 1;
 
-				if (sdSauvegarderSous.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
+				if (SaveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
 					try {
 						iNumRows = Conversions.ToShort(Conversion.Val(txtGridRows.Text));
 						iNumCols = Conversions.ToShort(Conversion.Val(txtGridCol.Text));
@@ -1326,8 +1325,6 @@ namespace motsmeles
 						Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 					}
 				}
-
-				sdSauvegarderSous = null;
 			} catch (Exception ex) {
 				Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
 				Exception err = ex;
@@ -1504,12 +1501,11 @@ namespace motsmeles
 			int idxMotsMax;
 			int iMaxTries = 1000;
 
-			Form4 argForm = this;
 			idxMotsMax = Information.UBound(MonModule.aryListBox, 1);
 			iRow = 0;
 			iCol = 0;
 			iDirection = 0;
-			for (idxMots = 1; idxMots <= Conversions.ToInteger(Math.Round(Conversion.Val(argForm.txtWordCount.Text))); idxMots++) {
+			for (idxMots = 1; idxMots <= Conversions.ToInteger(Math.Round(Conversion.Val(txtWordCount.Text))); idxMots++) {
 				if (idxMots > idxMotsMax) {
 					return;
 				}
@@ -1530,11 +1526,10 @@ namespace motsmeles
 
 		public void RandPos(ref short iRow, ref short iCol, ref short iDirection)
 		{
-			Form4 argForm = this;
 			VBMath.Randomize();
 
-			iRow = Conversions.ToShort(Conversion.Int(Conversion.Val(argForm.txtGridRows.Text) * VBMath.Rnd() + 1));
-			iCol = Conversions.ToShort(Conversion.Int(Conversion.Val(argForm.txtGridCol.Text) * VBMath.Rnd() + 1));
+			iRow = Conversions.ToShort(Conversion.Int(Conversion.Val(txtGridRows.Text) * VBMath.Rnd() + 1));
+			iCol = Conversions.ToShort(Conversion.Int(Conversion.Val(txtGridCol.Text) * VBMath.Rnd() + 1));
 			if (optVeryEasy.Checked) {
 				iDirection = Conversions.ToShort(Math.Round(Conversion.Int(2 * VBMath.Rnd() + 1)));
 			}
@@ -1555,10 +1550,9 @@ namespace motsmeles
 			string ligne = null;
 			string fligne = null;
 
-			Form4 argForm = this;
-			argForm.txtWord.Text = "";
-			iNumRows = Conversions.ToInteger(Math.Round(Conversion.Val(argForm.txtGridRows.Text)));
-			iNumCols = Conversions.ToInteger(Math.Round(Conversion.Val(argForm.txtGridCol.Text)));
+			txtWord.Text = "";
+			iNumRows = Conversions.ToInteger(Math.Round(Conversion.Val(txtGridRows.Text)));
+			iNumCols = Conversions.ToInteger(Math.Round(Conversion.Val(txtGridCol.Text)));
 
 			for (iRow = 1; iRow <= iNumRows; iRow++) {
 				for (iCol = 1; iCol <= iNumCols; iCol++) {
@@ -1576,7 +1570,7 @@ namespace motsmeles
 				fligne = fligne + ligne + "\r\n";
 				ligne = "";
 			}
-			argForm.txtWord.Text = fligne;
+			txtWord.Text = fligne;
 		}
 
 		public void ShowWordOnWordText()
@@ -1588,10 +1582,9 @@ namespace motsmeles
 			string ligne = "";
 			string fLigne = "";
 
-			Form4 argForm = this;
-			argForm.txtWord.Text = "";
-			iNumRows = Conversions.ToInteger(Math.Round(Conversion.Val(argForm.txtGridRows.Text)));
-			iNumCols = Conversions.ToInteger(Math.Round(Conversion.Val(argForm.txtGridCol.Text)));
+			txtWord.Text = "";
+			iNumRows = Conversions.ToInteger(Math.Round(Conversion.Val(txtGridRows.Text)));
+			iNumCols = Conversions.ToInteger(Math.Round(Conversion.Val(txtGridCol.Text)));
 			for (iRow = 1; iRow <= iNumRows; iRow++) {
 				for (iCol = 1; iCol <= iNumCols; iCol++) {
 					ligne = ligne + aryMain[iRow, iCol] + " ";
@@ -1599,7 +1592,7 @@ namespace motsmeles
 				fLigne = fLigne + ligne + "\r\n";
 				ligne = "";
 			}
-			argForm.txtWord.Text = fLigne;
+			txtWord.Text = fLigne;
 		}
 
 		private void cmdExport_Click(System.Object eventSender, System.EventArgs eventArgs)
@@ -1611,10 +1604,9 @@ namespace motsmeles
 
 		private void cmdFinish_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			Form4 argForm = this;
-			argForm.cmdFinish.Enabled = false;
+			cmdFinish.Enabled = false;
 			ShowFinishedWord();
-			argForm.cmdExport.Enabled = true;
+			cmdExport.Enabled = true;
 		}
 
 		private void tmrAuto_Tick(System.Object eventSender, System.EventArgs eventArgs)
@@ -1634,15 +1626,14 @@ namespace motsmeles
 			string TMP;
 			string sDossier = "";
 
-			Form4 argForm = this;
-			if (!Versioned.IsNumeric(argForm.txtNumOfPuzzles.Text)) {
+			if (!Versioned.IsNumeric(txtNumOfPuzzles.Text)) {
 				return;
 			}
-			if (My.MyProject.Forms.Form3.lstMots.Items.Count == 0 | Conversion.Val(argForm.txtGridRows.Text) < 1 | Conversion.Val(argForm.txtGridCol.Text) < 1) {
+			if (My.MyProject.Forms.Form3.lstMots.Items.Count == 0 | Conversion.Val(txtGridRows.Text) < 1 | Conversion.Val(txtGridCol.Text) < 1) {
 				return;
 			}
 
-			iNombre = Conversions.ToInteger(Math.Round(Conversion.Val(argForm.txtNumOfPuzzles.Text)));
+			iNombre = Conversions.ToInteger(Math.Round(Conversion.Val(txtNumOfPuzzles.Text)));
 			pBar1.Visible = true;
 			pBar1.Minimum = 1;
 			pBar1.Maximum = iNombre;
@@ -1654,28 +1645,26 @@ namespace motsmeles
 			Cursor.Current = Cursors.WaitCursor;
 
 			try {
-				System.Windows.Forms.SaveFileDialog sdSauvegarderSous = SaveFileDialog1;
-				sdSauvegarderSous.AddExtension = true;
-				sdSauvegarderSous.CheckPathExists = true;
-				sdSauvegarderSous.CreatePrompt = false;
-				sdSauvegarderSous.OverwritePrompt = true;
-				sdSauvegarderSous.ValidateNames = true;
-				sdSauvegarderSous.ShowHelp = true;
-				sdSauvegarderSous.DefaultExt = "rtf";
-				sdSauvegarderSous.Filter = "Mots-mêlés (*.rtf)|*.rtf";
-				sdSauvegarderSous.FilterIndex = 1;
-				if (sdSauvegarderSous.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
-					sDossier = System.IO.Path.GetDirectoryName(sdSauvegarderSous.FileName);
+				SaveFileDialog1.AddExtension = true;
+				SaveFileDialog1.CheckPathExists = true;
+				SaveFileDialog1.CreatePrompt = false;
+				SaveFileDialog1.OverwritePrompt = true;
+				SaveFileDialog1.ValidateNames = true;
+				SaveFileDialog1.ShowHelp = true;
+				SaveFileDialog1.DefaultExt = "rtf";
+				SaveFileDialog1.Filter = "Mots-mêlés (*.rtf)|*.rtf";
+				SaveFileDialog1.FilterIndex = 1;
+				if (SaveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
+					sDossier = System.IO.Path.GetDirectoryName(SaveFileDialog1.FileName);
 					for (I = 1; I <= iNombre; I++) {
-						fName = System.IO.Path.Combine(sDossier, System.IO.Path.GetFileNameWithoutExtension(sdSauvegarderSous.FileName) + Conversions.ToString(I) + ".rtf");
-						Form4 withBlock = this;
-						withBlock.lblNumOfPuzzles.Text = T + " " + fName;
+						fName = System.IO.Path.Combine(sDossier, System.IO.Path.GetFileNameWithoutExtension(SaveFileDialog1.FileName) + Conversions.ToString(I) + ".rtf");
+						lblNumOfPuzzles.Text = T + " " + fName;
 						Application.DoEvents();
 						if (My.MyProject.Forms.Form3.lstMots.Items.Count == 0) {
 							return;
 						}
-						iNumRows = Conversions.ToShort(Conversion.Val(withBlock.txtGridRows.Text));
-						iNumCols = Conversions.ToShort(Conversion.Val(withBlock.txtGridCol.Text));
+						iNumRows = Conversions.ToShort(Conversion.Val(txtGridRows.Text));
+						iNumCols = Conversions.ToShort(Conversion.Val(txtGridCol.Text));
 						aryTemp = new string[iNumRows + 1, iNumCols + 1];
 						aryMain = new string[iNumRows + 1, iNumCols + 1];
 						for (iRow = 0; iRow <= iNumRows; iRow++) {
@@ -1683,7 +1672,7 @@ namespace motsmeles
 								aryMain[iRow, iCol] = ".";
 							}
 						}
-						withBlock.txtWord.Text = "";
+						txtWord.Text = "";
 						TMP = "SORT";
 						MonModule.ListBoxControl(ref TMP, My.MyProject.Forms.Form3.lstMots, My.MyProject.Forms.Form3.txtMotInput);
 						FitWordOnGrid();
@@ -1697,11 +1686,10 @@ namespace motsmeles
 					lblNext.Enabled = true;
 					TMP = "CLEAR";
 					MonModule.ListBoxControl(ref TMP, My.MyProject.Forms.Form3.lstMots, My.MyProject.Forms.Form3.txtMotInput);
-					fName = System.IO.Path.Combine(sDossier, System.IO.Path.GetFileNameWithoutExtension(sdSauvegarderSous.FileName) + Conversions.ToString(I - 1) + ".rtf");
+					fName = System.IO.Path.Combine(sDossier, System.IO.Path.GetFileNameWithoutExtension(SaveFileDialog1.FileName) + Conversions.ToString(I - 1) + ".rtf");
 					Interaction.MsgBox("Terminé.\r" + "Le dernier fichier est : \r" + fName, MsgBoxStyle.Information, "Les Mots-Mêlés sont terminés.");
 					My.MyProject.Forms.Form5.rtb.LoadFile(fName);
 				}
-				sdSauvegarderSous = null;
 			} catch (Exception ex) {
 				Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
 				Exception err = ex;

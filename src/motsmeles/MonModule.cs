@@ -16,21 +16,20 @@ namespace motsmeles
 			{
 				checked
 				{
-					var fileDialog = OpnFlDlg;
-					fileDialog.CheckFileExists = true;
-					fileDialog.CheckPathExists = true;
-					fileDialog.DefaultExt = "txt";
-					fileDialog.DereferenceLinks = true;
-					fileDialog.Filter = "Fichiers puzz  (*.txt)|*.txt|Tout type de fichiers|*.*";
-					fileDialog.Multiselect = false;
-					fileDialog.RestoreDirectory = false;
-					fileDialog.Title = "Selectionnez une liste";
-					fileDialog.ValidateNames = true;
-					if (fileDialog.ShowDialog() == DialogResult.OK)
+					OpnFlDlg.CheckFileExists = true;
+					OpnFlDlg.CheckPathExists = true;
+					OpnFlDlg.DefaultExt = "txt";
+					OpnFlDlg.DereferenceLinks = true;
+					OpnFlDlg.Filter = "Fichiers puzz  (*.txt)|*.txt|Tout type de fichiers|*.*";
+					OpnFlDlg.Multiselect = false;
+					OpnFlDlg.RestoreDirectory = false;
+					OpnFlDlg.Title = "Selectionnez une liste";
+					OpnFlDlg.ValidateNames = true;
+					if (OpnFlDlg.ShowDialog() == DialogResult.OK)
 					{
 						try
 						{
-							var fr = motsmeles.My.MyProject.Computer.FileSystem.OpenTextFileReader(fileDialog.FileName);
+							var fr = motsmeles.My.MyProject.Computer.FileSystem.OpenTextFileReader(OpnFlDlg.FileName);
 							string line = "";
 							LaListe.Items.Clear();
 							while (!fr.EndOfStream)
@@ -66,12 +65,11 @@ namespace motsmeles
 			int iNr = 0;
 			checked
 			{
-				var lbx = listBx;
 				string mode = Strings.UCase(sMode);
 				if (mode == "SORT")
 				{
 					maxString = "";
-					int nMax = lbx.Items.Count - 1;
+					int nMax = listBx.Items.Count - 1;
 					for (j = 0; j <= nMax; j++)
 						VB6.Support.SetItemData(listBx, j, 0);
 					aryListBox = new string[1];
@@ -115,27 +113,27 @@ namespace motsmeles
 				}
 				else if (mode == "DELETE")
 				{
-					if (lbx.SelectedItems.Count == 0)
+					if (listBx.SelectedItems.Count == 0)
 						return;
-					int nMax = lbx.Items.Count - 1;
+					int nMax = listBx.Items.Count - 1;
 					for (j = 0; j <= nMax; j++)
 					{
-						if (lbx.GetSelected(j))
+						if (listBx.GetSelected(j))
 						{
-							lbx.Items.RemoveAt(j);
+							listBx.Items.RemoveAt(j);
 							return;
 						}
 					}
 				}
 				else if (mode == "SAVE")
 				{
-					lbx.Items.Add(new VB6.ListBoxItem(Strings.UCase(txtBx.Text), 0));
+					listBx.Items.Add(new VB6.ListBoxItem(Strings.UCase(txtBx.Text), 0));
 					txtBx.Text = "";
 					txtBx.Focus();
 				}
 				else if (mode == "CLEAR")
 				{
-					lbx.Items.Clear();
+					listBx.Items.Clear();
 					txtBx.Text = "";
 					txtBx.Focus();
 				}
