@@ -980,7 +980,6 @@ namespace motsmeles
                 }
                 catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(ex);
                     throw ex;
                 }
             }

@@ -1215,9 +1215,6 @@ namespace motsmeles
 				tmpRTB.AppendText("\r\n");
 
 				tmpRTB.SaveFile(sFilePath);
-			} catch (Exception ex) {
-				Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-				throw;
 			} finally {
 				tmpRTB.Dispose();
 			}
@@ -1319,17 +1316,11 @@ namespace motsmeles
 						cmdExport.Enabled = false;
 						lblNext.Enabled = true;
 					} catch (Exception ex) {
-						Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-						Exception err = ex;
-						Interaction.MsgBox(err.Message, MsgBoxStyle.Exclamation, Text);
-						Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
+						Interaction.MsgBox(ex.Message, MsgBoxStyle.Exclamation, Text);
 					}
 				}
 			} catch (Exception ex) {
-				Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-				Exception err = ex;
-				Interaction.MsgBox(err.Message, MsgBoxStyle.Exclamation, Text);
-				Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
+				Interaction.MsgBox(ex.Message, MsgBoxStyle.Exclamation, Text);
 			}
 			tmpRTB.Dispose();
 		}
@@ -1691,10 +1682,7 @@ namespace motsmeles
 					My.MyProject.Forms.Form5.rtb.LoadFile(fName);
 				}
 			} catch (Exception ex) {
-				Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-				Exception err = ex;
-				Interaction.MsgBox(err.Message, MsgBoxStyle.Exclamation, Text);
-				Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
+				Interaction.MsgBox(ex.Message, MsgBoxStyle.Exclamation, Text);
 			}
 			lblNumOfPuzzles.Visible = false;
 			pBar1.Visible = false;

@@ -39,10 +39,8 @@ namespace motsmeles
 							}
 							fr.Close();
 						}
-						catch (Exception exc1)
+						catch (Exception exc)
 						{
-							ProjectData.SetProjectError(exc1);
-							Exception exc = exc1;
 							throw exc;
 						}
 					}
@@ -50,9 +48,7 @@ namespace motsmeles
 			}
 			catch (Exception exc)
 			{
-				ProjectData.SetProjectError(exc);
 				Interaction.MsgBox(exc.Message, MsgBoxStyle.Exclamation, null);
-				ProjectData.ClearProjectError();
 			}
 		}
 		public static void ListBoxControl(ref string sMode, ListBox listBx, TextBox txtBx)

@@ -17,18 +17,6 @@ namespace Microsoft.VisualBasic.CompilerServices
 
 	public static class ProjectData
 	{
-		private static Exception projectError;
-
-		public static void SetProjectError(Exception ex)
-		{
-			projectError = ex;
-		}
-
-		public static void ClearProjectError()
-		{
-			projectError = null;
-		}
-
 		// VB's End statement: the program stops here.
 		public static void EndApp()
 		{
