@@ -970,11 +970,7 @@ namespace motsmeles
             {
                 try
                 {
-                    var argFrm = MyProject.Forms.Form3.lstMots;
-                    var argOpF = OpenFileDialog1;
-                    MonModule.OpnlistPuz(ref argFrm, ref argOpF);
-                    OpenFileDialog1 = argOpF;
-                    MyProject.Forms.Form3.lstMots = argFrm;
+                    MonModule.OpnlistPuz(MyProject.Forms.Form3.lstMots, OpenFileDialog1);
                     MyProject.Forms.Form3.Show();
                     Hide();
                 }

@@ -504,20 +504,17 @@ namespace motsmeles
 
 		private void cmdAjouter_Click(System.Object sender, System.EventArgs e)
 		{
-			string TMP = "SAVE";
-			MonModule.ListBoxControl(ref TMP, lstMots, txtMotInput);
+			MonModule.ListBoxControl("SAVE", lstMots, txtMotInput);
 		}
 
 		private void cmdSupprimer_Click(System.Object sender, System.EventArgs e)
 		{
-			string TMP = "DELETE";
-			MonModule.ListBoxControl(ref TMP, lstMots, txtMotInput);
+			MonModule.ListBoxControl("DELETE", lstMots, txtMotInput);
 		}
 
 		private void cmdEffacer_Click(System.Object sender, System.EventArgs e)
 		{
-			string TMP = "CLEAR";
-			MonModule.ListBoxControl(ref TMP, lstMots, txtMotInput);
+			MonModule.ListBoxControl("CLEAR", lstMots, txtMotInput);
 		}
 
 		private void lblOption_Click(System.Object sender, EventArgs e)

@@ -1128,8 +1128,7 @@ namespace motsmeles
 					aryMain[iRow, iCol] = ".";
 				}
 			}
-			string TMP = "SORT";
-			MonModule.ListBoxControl(ref TMP, My.MyProject.Forms.Form3.lstMots, My.MyProject.Forms.Form3.txtMotInput);
+			MonModule.ListBoxControl("SORT", My.MyProject.Forms.Form3.lstMots, My.MyProject.Forms.Form3.txtMotInput);
 			FitWordOnGrid();
 			ShowWordOnWordText();
 			cmdFinish.Enabled = true;
@@ -1614,7 +1613,6 @@ namespace motsmeles
 			int iNombre;
 			string fName;
 			string T;
-			string TMP;
 			string sDossier = "";
 
 			if (!Versioned.IsNumeric(txtNumOfPuzzles.Text)) {
@@ -1664,8 +1662,7 @@ namespace motsmeles
 							}
 						}
 						txtWord.Text = "";
-						TMP = "SORT";
-						MonModule.ListBoxControl(ref TMP, My.MyProject.Forms.Form3.lstMots, My.MyProject.Forms.Form3.txtMotInput);
+						MonModule.ListBoxControl("SORT", My.MyProject.Forms.Form3.lstMots, My.MyProject.Forms.Form3.txtMotInput);
 						FitWordOnGrid();
 						ShowWordOnWordText();
 						ShowFinishedWord();
@@ -1675,8 +1672,7 @@ namespace motsmeles
 					}
 
 					lblNext.Enabled = true;
-					TMP = "CLEAR";
-					MonModule.ListBoxControl(ref TMP, My.MyProject.Forms.Form3.lstMots, My.MyProject.Forms.Form3.txtMotInput);
+					MonModule.ListBoxControl("CLEAR", My.MyProject.Forms.Form3.lstMots, My.MyProject.Forms.Form3.txtMotInput);
 					fName = System.IO.Path.Combine(sDossier, System.IO.Path.GetFileNameWithoutExtension(SaveFileDialog1.FileName) + Conversions.ToString(I - 1) + ".rtf");
 					Interaction.MsgBox("Terminé.\r" + "Le dernier fichier est : \r" + fName, MsgBoxStyle.Information, "Les Mots-Mêlés sont terminés.");
 					My.MyProject.Forms.Form5.rtb.LoadFile(fName);

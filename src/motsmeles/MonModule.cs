@@ -10,7 +10,7 @@ namespace motsmeles
 	internal sealed class MonModule
 	{
 		public static string[] aryListBox;
-		public static void OpnlistPuz(ref ListBox LaListe, ref OpenFileDialog OpnFlDlg)
+		public static void OpnlistPuz(ListBox LaListe, OpenFileDialog OpnFlDlg)
 		{
 			try
 			{
@@ -51,7 +51,7 @@ namespace motsmeles
 				Interaction.MsgBox(exc.Message, MsgBoxStyle.Exclamation, null);
 			}
 		}
-		public static void ListBoxControl(ref string sMode, ListBox listBx, TextBox txtBx)
+		public static void ListBoxControl(string sMode, ListBox listBx, TextBox txtBx)
 		{
 			string maxString;
 			int nElements;
