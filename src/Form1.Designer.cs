@@ -57,7 +57,7 @@ namespace motsmeles
             //
             this.LblTitre.AutoSize = true;
             this.LblTitre.Font = new System.Drawing.Font("Arial Narrow", 15.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Convert.ToByte(0));
-            this.LblTitre.ForeColor = System.Drawing.Color.FromArgb(Convert.ToInt32(192), Convert.ToInt32(192), Convert.ToInt32(0));
+            this.LblTitre.ForeColor = System.Drawing.Color.FromArgb(192, 192, 0);
             this.LblTitre.Location = new System.Drawing.Point(12, 23);
             this.LblTitre.Name = "LblTitre";
             this.LblTitre.Size = new System.Drawing.Size(113, 25);

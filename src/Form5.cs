@@ -859,7 +859,7 @@ namespace motsmeles
 			}
 			catch (Exception ex)
 			{
-                Interaction.MsgBox(ex.Message.ToString(), MsgBoxStyle.OkOnly, null);
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, null);
 			}
 		}
 		private void LinkLabelParamImpress_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

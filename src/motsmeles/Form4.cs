@@ -1448,8 +1448,8 @@ namespace motsmeles
 						if (iCol - K == 0 | iRow + K > iNumRows) {
 							return false;
 						}
-						if (Operators.CompareString(aryTemp[Conversions.ToShort(iRow + K), Conversions.ToShort(iCol - K)], ".", false) == 0 | Strings.Asc(aryTemp[Conversions.ToShort(iRow + K), Conversions.ToShort(iCol - K)]) == Strings.Asc(Strings.Mid(sWord, I, 1))) {
-							aryTemp[Conversions.ToShort(iRow + K), Conversions.ToShort(iCol - K)] = Strings.Mid(sWord, I, 1);
+						if (Operators.CompareString(aryTemp[iRow + K, iCol - K], ".", false) == 0 | Strings.Asc(aryTemp[iRow + K, iCol - K]) == Strings.Asc(Strings.Mid(sWord, I, 1))) {
+							aryTemp[iRow + K, iCol - K] = Strings.Mid(sWord, I, 1);
 							I = Conversions.ToShort(I + 1);
 						} else {
 							return false;
@@ -1463,8 +1463,8 @@ namespace motsmeles
 						if (iCol + K > iNumCols | iRow - K == 0) {
 							return false;
 						}
-						if (Operators.CompareString(aryTemp[Conversions.ToShort(iRow - K), Conversions.ToShort(iCol + K)], ".", false) == 0 | Strings.Asc(aryTemp[Conversions.ToShort(iRow - K), Conversions.ToShort(iCol + K)]) == Strings.Asc(Strings.Mid(sWord, I, 1))) {
-							aryTemp[Conversions.ToShort(iRow - K), Conversions.ToShort(iCol + K)] = Strings.Mid(sWord, I, 1);
+						if (Operators.CompareString(aryTemp[iRow - K, iCol + K], ".", false) == 0 | Strings.Asc(aryTemp[iRow - K, iCol + K]) == Strings.Asc(Strings.Mid(sWord, I, 1))) {
+							aryTemp[iRow - K, iCol + K] = Strings.Mid(sWord, I, 1);
 							I = Conversions.ToShort(I + 1);
 						} else {
 							return false;

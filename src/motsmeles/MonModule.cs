@@ -101,8 +101,8 @@ namespace motsmeles
 						}
 						if (bCompleted)
 							break;
-						nElements = Microsoft.VisualBasic.Information.UBound((Array)aryListBox, 1) + 1;
-						aryListBox = (string[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray((Array)aryListBox, new string[nElements + 1]);
+						nElements = Microsoft.VisualBasic.Information.UBound(aryListBox, 1) + 1;
+						aryListBox = (string[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(aryListBox, new string[nElements + 1]);
 						aryListBox[nElements] = maxString;
 						VB6.Support.SetItemData(listBx, iNr, -1);
 					}
