@@ -366,15 +366,15 @@ namespace motsmeles
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.lblPrecedent_Click);
+				EventHandler handler = new EventHandler(this.lblPrecedent_Click);
 				if (this._lblPrecedent != null)
 				{
-					this._lblPrecedent.Click -= value2;
+					this._lblPrecedent.Click -= handler;
 				}
 				this._lblPrecedent = value;
 				if (this._lblPrecedent != null)
 				{
-					this._lblPrecedent.Click += value2;
+					this._lblPrecedent.Click += handler;
 				}
 			}
 		}
@@ -390,15 +390,15 @@ namespace motsmeles
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.lblBack_Click);
+				EventHandler handler = new EventHandler(this.lblBack_Click);
 				if (this._lblBack != null)
 				{
-					this._lblBack.Click -= value2;
+					this._lblBack.Click -= handler;
 				}
 				this._lblBack = value;
 				if (this._lblBack != null)
 				{
-					this._lblBack.Click += value2;
+					this._lblBack.Click += handler;
 				}
 			}
 		}
@@ -414,15 +414,15 @@ namespace motsmeles
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.lblQuitter_Click);
+				EventHandler handler = new EventHandler(this.lblQuitter_Click);
 				if (this._lblQuitter != null)
 				{
-					this._lblQuitter.Click -= value2;
+					this._lblQuitter.Click -= handler;
 				}
 				this._lblQuitter = value;
 				if (this._lblQuitter != null)
 				{
-					this._lblQuitter.Click += value2;
+					this._lblQuitter.Click += handler;
 				}
 			}
 		}
@@ -438,15 +438,15 @@ namespace motsmeles
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.lblAide_Click);
+				EventHandler handler = new EventHandler(this.lblAide_Click);
 				if (this._lblAide != null)
 				{
-					this._lblAide.Click -= value2;
+					this._lblAide.Click -= handler;
 				}
 				this._lblAide = value;
 				if (this._lblAide != null)
 				{
-					this._lblAide.Click += value2;
+					this._lblAide.Click += handler;
 				}
 			}
 		}
@@ -462,15 +462,15 @@ namespace motsmeles
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.lblOption_Click);
+				EventHandler handler = new EventHandler(this.lblOption_Click);
 				if (this._lblOption != null)
 				{
-					this._lblOption.Click -= value2;
+					this._lblOption.Click -= handler;
 				}
 				this._lblOption = value;
 				if (this._lblOption != null)
 				{
-					this._lblOption.Click += value2;
+					this._lblOption.Click += handler;
 				}
 			}
 		}
@@ -516,15 +516,15 @@ namespace motsmeles
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.lblAbout_Click);
+				EventHandler handler = new EventHandler(this.lblAbout_Click);
 				if (this._lblAbout != null)
 				{
-					this._lblAbout.Click -= value2;
+					this._lblAbout.Click -= handler;
 				}
 				this._lblAbout = value;
 				if (this._lblAbout != null)
 				{
-					this._lblAbout.Click += value2;
+					this._lblAbout.Click += handler;
 				}
 			}
 		}
@@ -675,15 +675,15 @@ namespace motsmeles
 			[DebuggerNonUserCode()]
 			set
 			{
-				LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(this.LinkLabelOuvrir_LinkClicked);
+				LinkLabelLinkClickedEventHandler handler = new LinkLabelLinkClickedEventHandler(this.LinkLabelOuvrir_LinkClicked);
 				if (this._LinkLabelOuvrir != null)
 				{
-					this._LinkLabelOuvrir.LinkClicked -= value2;
+					this._LinkLabelOuvrir.LinkClicked -= handler;
 				}
 				this._LinkLabelOuvrir = value;
 				if (this._LinkLabelOuvrir != null)
 				{
-					this._LinkLabelOuvrir.LinkClicked += value2;
+					this._LinkLabelOuvrir.LinkClicked += handler;
 				}
 			}
 		}
@@ -699,15 +699,15 @@ namespace motsmeles
 			[DebuggerNonUserCode()]
 			set
 			{
-				LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(this.LinkLabelParamImpress_LinkClicked);
+				LinkLabelLinkClickedEventHandler handler = new LinkLabelLinkClickedEventHandler(this.LinkLabelParamImpress_LinkClicked);
 				if (this._LinkLabelParamImpress != null)
 				{
-					this._LinkLabelParamImpress.LinkClicked -= value2;
+					this._LinkLabelParamImpress.LinkClicked -= handler;
 				}
 				this._LinkLabelParamImpress = value;
 				if (this._LinkLabelParamImpress != null)
 				{
-					this._LinkLabelParamImpress.LinkClicked += value2;
+					this._LinkLabelParamImpress.LinkClicked += handler;
 				}
 			}
 		}
@@ -723,15 +723,15 @@ namespace motsmeles
 			[DebuggerNonUserCode()]
 			set
 			{
-				LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(this.LinkLabelApercu_LinkClicked);
+				LinkLabelLinkClickedEventHandler handler = new LinkLabelLinkClickedEventHandler(this.LinkLabelApercu_LinkClicked);
 				if (this._LinkLabelApercu != null)
 				{
-					this._LinkLabelApercu.LinkClicked -= value2;
+					this._LinkLabelApercu.LinkClicked -= handler;
 				}
 				this._LinkLabelApercu = value;
 				if (this._LinkLabelApercu != null)
 				{
-					this._LinkLabelApercu.LinkClicked += value2;
+					this._LinkLabelApercu.LinkClicked += handler;
 				}
 			}
 		}
@@ -747,15 +747,15 @@ namespace motsmeles
 			[DebuggerNonUserCode()]
 			set
 			{
-				LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(this.LinkLabelPrint_LinkClicked);
+				LinkLabelLinkClickedEventHandler handler = new LinkLabelLinkClickedEventHandler(this.LinkLabelPrint_LinkClicked);
 				if (this._LinkLabelPrint != null)
 				{
-					this._LinkLabelPrint.LinkClicked -= value2;
+					this._LinkLabelPrint.LinkClicked -= handler;
 				}
 				this._LinkLabelPrint = value;
 				if (this._LinkLabelPrint != null)
 				{
-					this._LinkLabelPrint.LinkClicked += value2;
+					this._LinkLabelPrint.LinkClicked += handler;
 				}
 			}
 		}
@@ -925,21 +925,21 @@ namespace motsmeles
 			[DebuggerNonUserCode()]
 			set
 			{
-				PrintPageEventHandler value2 = new PrintPageEventHandler(this.Imprimer);
-				PrintEventHandler value3 = new PrintEventHandler(this.pdoc_EndPrint);
-				PrintEventHandler value4 = new PrintEventHandler(this.pdoc_BeginPrint);
+				PrintPageEventHandler printPageHandler = new PrintPageEventHandler(this.Imprimer);
+				PrintEventHandler endPrintHandler = new PrintEventHandler(this.pdoc_EndPrint);
+				PrintEventHandler beginPrintHandler = new PrintEventHandler(this.pdoc_BeginPrint);
 				if (this._pdoc != null)
 				{
-					this._pdoc.PrintPage -= value2;
-					this._pdoc.EndPrint -= value3;
-					this._pdoc.BeginPrint -= value4;
+					this._pdoc.PrintPage -= printPageHandler;
+					this._pdoc.EndPrint -= endPrintHandler;
+					this._pdoc.BeginPrint -= beginPrintHandler;
 				}
 				this._pdoc = value;
 				if (this._pdoc != null)
 				{
-					this._pdoc.PrintPage += value2;
-					this._pdoc.EndPrint += value3;
-					this._pdoc.BeginPrint += value4;
+					this._pdoc.PrintPage += printPageHandler;
+					this._pdoc.EndPrint += endPrintHandler;
+					this._pdoc.BeginPrint += beginPrintHandler;
 				}
 			}
 		}

@@ -1612,7 +1612,7 @@ namespace motsmeles
 			int I = default;
 			int iNombre;
 			string fName;
-			string T;
+			string sEnCours;
 			string sDossier = "";
 
 			if (!Versioned.IsNumeric(txtNumOfPuzzles.Text)) {
@@ -1628,8 +1628,8 @@ namespace motsmeles
 			pBar1.Maximum = iNombre;
 			pBar1.Value = 1;
 			pBar1.Step = 1;
-			T = "Création en cours...";
-			lblNumOfPuzzles.Text = T;
+			sEnCours = "Création en cours...";
+			lblNumOfPuzzles.Text = sEnCours;
 			lblNumOfPuzzles.Visible = true;
 			Cursor.Current = Cursors.WaitCursor;
 
@@ -1647,7 +1647,7 @@ namespace motsmeles
 					sDossier = System.IO.Path.GetDirectoryName(SaveFileDialog1.FileName);
 					for (I = 1; I <= iNombre; I++) {
 						fName = System.IO.Path.Combine(sDossier, System.IO.Path.GetFileNameWithoutExtension(SaveFileDialog1.FileName) + Conversions.ToString(I) + ".rtf");
-						lblNumOfPuzzles.Text = T + " " + fName;
+						lblNumOfPuzzles.Text = sEnCours + " " + fName;
 						Application.DoEvents();
 						if (My.MyProject.Forms.Form3.lstMots.Items.Count == 0) {
 							return;
