@@ -634,7 +634,7 @@ namespace motsmeles
 			//
 			//LblTitre
 			//
-			this.LblTitre.Font = new System.Drawing.Font("Arial", 12.0F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.LblTitre.Font = new System.Drawing.Font("Arial", 12.0F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
 			this.LblTitre.ForeColor = System.Drawing.Color.FromArgb(Conversions.ToInteger(192), Conversions.ToInteger(192), Conversions.ToInteger(0));
 			this.LblTitre.Location = new System.Drawing.Point(11, 23);
 			this.LblTitre.Name = "LblTitre";
@@ -806,7 +806,7 @@ namespace motsmeles
 			//
 			this.lbl.BackColor = System.Drawing.SystemColors.Control;
 			this.lbl.Cursor = System.Windows.Forms.Cursors.Default;
-			this.lbl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.lbl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
 			this.lbl.ForeColor = System.Drawing.SystemColors.ControlText;
 			this.lbl.Location = new System.Drawing.Point(5, 73);
 			this.lbl.Name = "lbl";
@@ -912,7 +912,7 @@ namespace motsmeles
 			this.txtWord.AcceptsReturn = true;
 			this.txtWord.BackColor = System.Drawing.SystemColors.Window;
 			this.txtWord.Cursor = System.Windows.Forms.Cursors.IBeam;
-			this.txtWord.Font = new System.Drawing.Font("Courier New", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.txtWord.Font = new System.Drawing.Font("Courier New", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
 			this.txtWord.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.txtWord.Location = new System.Drawing.Point(180, 73);
 			this.txtWord.MaxLength = 0;

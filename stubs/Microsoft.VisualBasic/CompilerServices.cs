@@ -27,11 +27,6 @@ namespace Microsoft.VisualBasic.CompilerServices
 	// Numbers are rounded half to even, as VB converts them, and checked against the target's range.
 	public static class Conversions
 	{
-		public static byte ToByte(string Value)
-		{
-			return ToByte(ToDouble(Value));
-		}
-
 		public static byte ToByte(double Value)
 		{
 			return checked((byte)Math.Round(Value));
@@ -45,11 +40,6 @@ namespace Microsoft.VisualBasic.CompilerServices
 		public static int ToInteger(double Value)
 		{
 			return checked((int)Math.Round(Value));
-		}
-
-		public static double ToDouble(string Value)
-		{
-			return double.Parse(Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.CurrentCulture);
 		}
 
 		public static string ToString(int Value)
