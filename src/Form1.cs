@@ -105,9 +105,9 @@ namespace motsmeles
                         }
                     }
                 }
-                catch (Exception ex2)
+                catch (Exception ex)
                 {
-                    Microsoft.VisualBasic.Interaction.MsgBox(ex2.Message, Microsoft.VisualBasic.MsgBoxStyle.Exclamation, Text);
+                    Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.Exclamation, Text);
                 }
             }
         }
