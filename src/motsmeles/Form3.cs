@@ -345,7 +345,7 @@ namespace motsmeles
 			//LblTitre
 			//
 			this.LblTitre.Font = new System.Drawing.Font("Arial", 12.0F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
-			this.LblTitre.ForeColor = System.Drawing.Color.FromArgb(Conversions.ToInteger(192), Conversions.ToInteger(192), Conversions.ToInteger(0));
+			this.LblTitre.ForeColor = System.Drawing.Color.FromArgb(192, 192, 0);
 			this.LblTitre.Location = new System.Drawing.Point(11, 23);
 			this.LblTitre.Name = "LblTitre";
 			this.LblTitre.Size = new System.Drawing.Size(343, 38);

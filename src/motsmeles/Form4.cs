@@ -635,7 +635,7 @@ namespace motsmeles
 			//LblTitre
 			//
 			this.LblTitre.Font = new System.Drawing.Font("Arial", 12.0F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
-			this.LblTitre.ForeColor = System.Drawing.Color.FromArgb(Conversions.ToInteger(192), Conversions.ToInteger(192), Conversions.ToInteger(0));
+			this.LblTitre.ForeColor = System.Drawing.Color.FromArgb(192, 192, 0);
 			this.LblTitre.Location = new System.Drawing.Point(11, 23);
 			this.LblTitre.Name = "LblTitre";
 			this.LblTitre.Size = new System.Drawing.Size(343, 38);
@@ -978,7 +978,7 @@ namespace motsmeles
 			this._lblLabel1_1.AutoSize = true;
 			this._lblLabel1_1.BackColor = System.Drawing.SystemColors.Control;
 			this._lblLabel1_1.Cursor = System.Windows.Forms.Cursors.Default;
-			this._lblLabel1_1.ForeColor = System.Drawing.Color.FromArgb(Conversions.ToInteger(192), Conversions.ToInteger(0), Conversions.ToInteger(192));
+			this._lblLabel1_1.ForeColor = System.Drawing.Color.FromArgb(192, 0, 192);
 			this._lblLabel1_1.Location = new System.Drawing.Point(71, 19);
 			this._lblLabel1_1.Name = "_lblLabel1_1";
 			this._lblLabel1_1.RightToLeft = System.Windows.Forms.RightToLeft.No;
@@ -991,7 +991,7 @@ namespace motsmeles
 			this._lblLabel1_0.AutoSize = true;
 			this._lblLabel1_0.BackColor = System.Drawing.SystemColors.Control;
 			this._lblLabel1_0.Cursor = System.Windows.Forms.Cursors.Default;
-			this._lblLabel1_0.ForeColor = System.Drawing.Color.FromArgb(Conversions.ToInteger(192), Conversions.ToInteger(0), Conversions.ToInteger(192));
+			this._lblLabel1_0.ForeColor = System.Drawing.Color.FromArgb(192, 0, 192);
 			this._lblLabel1_0.Location = new System.Drawing.Point(4, 19);
 			this._lblLabel1_0.Name = "_lblLabel1_0";
 			this._lblLabel1_0.RightToLeft = System.Windows.Forms.RightToLeft.No;
