@@ -825,7 +825,7 @@ namespace motsmeles
 		}
 		private void lblQuitter_Click(object sender, EventArgs e)
 		{
-			Application.Exit();
+			ProjectData.EndApp();
 		}
 		private void lblPrecedent_Click(object sender, EventArgs e)
 		{

@@ -128,7 +128,7 @@ public class Welcome
 		var start = new ProcessStartInfo("mono", "motsmeles.Tests.exe " + screen + " " + action) { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory };
 		using (Process program = Process.Start(start))
 		{
-			Assert.True(program.WaitForExit(60000));
+			Assert.True(program.WaitForExit(15000));
 			Assert.Equal(0, program.ExitCode);
 		}
 	}
